@@ -1,0 +1,6 @@
+// Plays the Unity engine's part and no more, then calls the script as another game script would.
+var ads = new AdsScript ();
+ads.SendMessage ("Awake");
+ads.SendMessage ("Start");
+AdsScript.Instance.showinterstitial ();
+ads.SendMessage ("OnDestroy");
