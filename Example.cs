@@ -2,5 +2,6 @@
 var ads = new AdsScript ();
 ads.SendMessage ("Awake");
 ads.SendMessage ("Start");
+AdsScript.Instance.ShowBanner ();
 AdsScript.Instance.showinterstitial ();
 ads.SendMessage ("OnDestroy");

@@ -45,6 +45,9 @@ public class AdsScript : MonoBehaviour
 
 	public void ShowBanner()
 	{
+		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd(request1);
 	}
 
 	public void RequestInterstetials()
@@ -72,6 +75,7 @@ public class AdsScript : MonoBehaviour
 
 	public void showBanner()
 	{
+		ShowBanner ();
 	}
 	
 

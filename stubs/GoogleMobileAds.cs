@@ -46,7 +46,20 @@ namespace GoogleMobileAds.Api
 		}
 	}
 
-	public class BannerView
+	public class BannerView : InterstitialAd
 	{
+		public BannerView(string adUnitId, AdSize size, AdPosition position) : base(adUnitId)
+		{
+		}
+	}
+
+	public enum AdSize
+	{
+		Banner
+	}
+
+	public enum AdPosition
+	{
+		Bottom
 	}
 }
