@@ -1,4 +1,4 @@
-// Plays the Unity engine's part and no more, then calls the script as another game script would.
+// Plays the Unity engine's part, then calls the script as another game script would.
 var ads = new AdsScript ();
 ads.SendMessage ("Awake");
 ads.SendMessage ("Start");

@@ -60,7 +60,7 @@ public class AdsScript : MonoBehaviour
 
 	public void Handleadloaded(object sender,EventArgs arg)
 	{
-		loaded = false;
+		loaded = true;
 
 	}
 
@@ -69,8 +69,13 @@ public class AdsScript : MonoBehaviour
 	/// </summary>
 	public void showinterstitial()
 	{
-		print ("showing the ad " );
-		interstitial.Show ();
+		if (loaded)
+		{
+			print ("showing the ad " );
+			interstitial.Show ();
+			loaded = false;
+			RequestInterstetials ();
+		}
 	}
 
 	public void showBanner()

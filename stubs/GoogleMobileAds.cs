@@ -23,7 +23,11 @@ namespace GoogleMobileAds.Api
 	{
 		string adUnitId;
 
-		public event EventHandler AdLoaded;
+		public event EventHandler AdLoaded
+		{
+			add { value(this, null); }
+			remove { }
+		}
 
 		public InterstitialAd(string adUnitId)
 		{
