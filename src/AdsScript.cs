@@ -8,7 +8,7 @@ public class AdsScript : MonoBehaviour
 	InterstitialAd interstitial;
 	BannerView BannerAd;
 	AdRequest request;
-	AdRequest request1;
+	AdRequest bannerRequest;
 	bool loaded=false;
 
 	private static AdsScript myInstance = null;
@@ -46,8 +46,8 @@ public class AdsScript : MonoBehaviour
 	public void ShowBanner()
 	{
 		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
-		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
-		BannerAd.LoadAd(request1);
+		bannerRequest = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd(bannerRequest);
 	}
 
 	public void RequestInterstetials()

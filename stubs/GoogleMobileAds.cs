@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads plug-in: fetches no ad, writes a line for what each ad does.
+// Stand-in for the Google Mobile Ads plug-in: fetches no ad, writes what each ad does.
 using System;
 
 namespace GoogleMobileAds.Api
